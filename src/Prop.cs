@@ -38,7 +38,8 @@ public class Prop : MonoBehaviour
                             // Stops the running move so two tweens don't drive X at once.
                             transform.DOKill();
                             transform.DOMoveX(-5.5f, 5f).SetEase(Ease.Linear);
-                            Game.instance.player.getLevelObj("p0_").name = "p0";
+                            var go = Game.instance.player.getLevelObj("p0_");
+                            if (go) go.name = "p0";
                             // Suffixing the marker's name stops it matching again until the other
                             // marker re-arms it, so the prop walks back and forth between p0 and
                             // p1.
